@@ -7,8 +7,8 @@ namespace UnityEngineProxy
     {
         public static bool HumanPoseHandler_CUSTOM_INTERNAL_CALL_Internal_GetHumanPose(object self, IntPtr bodyPosition, IntPtr bodyRotation, object muscles)
         {
-            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
-            var __retVal = PInvokeCalls.HumanPoseHandler_CUSTOM_INTERNAL_CALL_Internal_GetHumanPose(__selfHandle, bodyPosition, bodyRotation, WinRTBridge.GCHandledObjects.ArrayToGCHandle((object)muscles));
+            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            var __retVal = PInvokeCalls.HumanPoseHandler_CUSTOM_INTERNAL_CALL_Internal_GetHumanPose(__selfHandle, bodyPosition, bodyRotation, WinRTBridge.GCHandledObjects.ArrayToGCHandle(muscles));
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
 
             return __retVal;
@@ -16,8 +16,8 @@ namespace UnityEngineProxy
 
         public static bool HumanPoseHandler_CUSTOM_INTERNAL_CALL_Internal_SetHumanPose(object self, IntPtr bodyPosition, IntPtr bodyRotation, object muscles)
         {
-            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
-            var __retVal = PInvokeCalls.HumanPoseHandler_CUSTOM_INTERNAL_CALL_Internal_SetHumanPose(__selfHandle, bodyPosition, bodyRotation, WinRTBridge.GCHandledObjects.ArrayToGCHandle((object)muscles));
+            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            var __retVal = PInvokeCalls.HumanPoseHandler_CUSTOM_INTERNAL_CALL_Internal_SetHumanPose(__selfHandle, bodyPosition, bodyRotation, WinRTBridge.GCHandledObjects.ArrayToGCHandle(muscles));
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
 
             return __retVal;
@@ -39,22 +39,22 @@ namespace UnityEngineProxy
 
         public static void TerrainData_CUSTOM_Internal_SetHeights(object self, int xBase, int yBase, int width, int height, object heights)
         {
-            PInvokeCalls.TerrainData_CUSTOM_Internal_SetHeights(((UnityEngine.Object)self)?.m_CachedPtr ?? IntPtr.Zero, xBase, yBase, width, height, WinRTBridge.GCHandledObjects.ArrayToGCHandle((object)heights));
+            PInvokeCalls.TerrainData_CUSTOM_Internal_SetHeights(((UnityEngine.Object)self)?.m_CachedPtr ?? IntPtr.Zero, xBase, yBase, width, height, WinRTBridge.GCHandledObjects.ArrayToGCHandle(heights));
         }
 
         public static void TerrainData_CUSTOM_Internal_SetHeightsDelayLOD(object self, int xBase, int yBase, int width, int height, object heights)
         {
-            PInvokeCalls.TerrainData_CUSTOM_Internal_SetHeightsDelayLOD(((UnityEngine.Object)self)?.m_CachedPtr ?? IntPtr.Zero, xBase, yBase, width, height, WinRTBridge.GCHandledObjects.ArrayToGCHandle((object)heights));
+            PInvokeCalls.TerrainData_CUSTOM_Internal_SetHeightsDelayLOD(((UnityEngine.Object)self)?.m_CachedPtr ?? IntPtr.Zero, xBase, yBase, width, height, WinRTBridge.GCHandledObjects.ArrayToGCHandle(heights));
         }
 
         public static void TerrainData_CUSTOM_Internal_SetAlphamaps(object self, int x, int y, int width, int height, object map)
         {
-            PInvokeCalls.TerrainData_CUSTOM_Internal_SetAlphamaps(((UnityEngine.Object)self)?.m_CachedPtr ?? IntPtr.Zero, x, y, width, height, WinRTBridge.GCHandledObjects.ArrayToGCHandle((object)map));
+            PInvokeCalls.TerrainData_CUSTOM_Internal_SetAlphamaps(((UnityEngine.Object)self)?.m_CachedPtr ?? IntPtr.Zero, x, y, width, height, WinRTBridge.GCHandledObjects.ArrayToGCHandle(map));
         }
 
         public static void TerrainData_CUSTOM_Internal_SetDetailLayer(object self, int xBase, int yBase, int totalWidth, int totalHeight, int detailIndex, object data)
         {
-            PInvokeCalls.TerrainData_CUSTOM_Internal_SetDetailLayer(((UnityEngine.Object)self)?.m_CachedPtr ?? IntPtr.Zero, xBase, yBase, totalWidth, totalHeight, detailIndex, WinRTBridge.GCHandledObjects.ArrayToGCHandle((object)data));
+            PInvokeCalls.TerrainData_CUSTOM_Internal_SetDetailLayer(((UnityEngine.Object)self)?.m_CachedPtr ?? IntPtr.Zero, xBase, yBase, totalWidth, totalHeight, detailIndex, WinRTBridge.GCHandledObjects.ArrayToGCHandle(data));
         }
 
         public static int TerrainData_CUSTOM_INTERNAL_CALL_RemoveTrees(object self, IntPtr position, float radius, int prototypeIndex)
@@ -93,7 +93,7 @@ namespace UnityEngineProxy
         {
             fixed(char* @str_local = str)
             {
-                var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
+                var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
                 var __retVal = PInvokeCalls.TextGenerator_CUSTOM_INTERNAL_CALL_Populate_Internal_cpp(__selfHandle, (IntPtr)@str_local, ((UnityEngine.Object)font)?.m_CachedPtr ?? IntPtr.Zero, color, fontSize, scaleFactor, lineSpacing, style, richText, resizeTextForBestFit, resizeTextMinSize, resizeTextMaxSize, verticalOverFlow, horizontalOverflow, updateBounds, anchor, extentsX, extentsY, pivotX, pivotY, generateOutOfBounds, alignByGeometry);
                 WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
 
@@ -117,7 +117,7 @@ namespace UnityEngineProxy
 
         public static char Event_Get_Custom_PropCharacter(object self)
         {
-            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
+            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
             var __retVal = (char)PInvokeCalls.Event_Get_Custom_PropCharacter(__selfHandle);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
 
@@ -126,91 +126,91 @@ namespace UnityEngineProxy
 
         public static void Event_Set_Custom_PropCharacter(object self, char paramValue)
         {
-            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
+            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
             PInvokeCalls.Event_Set_Custom_PropCharacter(__selfHandle, paramValue);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
         }
 
         public static void ConnectionConfigInternal_CUSTOM_InitPacketSize(object self, ushort paramValue)
         {
-            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
+            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitPacketSize(__selfHandle, paramValue);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
         }
 
         public static void ConnectionConfigInternal_CUSTOM_InitFragmentSize(object self, ushort paramValue)
         {
-            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
+            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitFragmentSize(__selfHandle, paramValue);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
         }
 
         public static void ConnectionConfigInternal_CUSTOM_InitMaxCombinedReliableMessageSize(object self, ushort paramValue)
         {
-            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
+            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitMaxCombinedReliableMessageSize(__selfHandle, paramValue);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
         }
 
         public static void ConnectionConfigInternal_CUSTOM_InitMaxCombinedReliableMessageCount(object self, ushort paramValue)
         {
-            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
+            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitMaxCombinedReliableMessageCount(__selfHandle, paramValue);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
         }
 
         public static void ConnectionConfigInternal_CUSTOM_InitMaxSentMessageQueueSize(object self, ushort paramValue)
         {
-            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
+            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitMaxSentMessageQueueSize(__selfHandle, paramValue);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
         }
 
         public static void ConnectionConfigInternal_CUSTOM_InitWebSocketReceiveBufferMaxSize(object self, ushort paramValue)
         {
-            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
+            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitWebSocketReceiveBufferMaxSize(__selfHandle, paramValue);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
         }
 
         public static void HostTopologyInternal_CUSTOM_InitReceivedPoolSize(object self, ushort pool)
         {
-            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
+            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
             PInvokeCalls.HostTopologyInternal_CUSTOM_InitReceivedPoolSize(__selfHandle, pool);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
         }
 
         public static void HostTopologyInternal_CUSTOM_InitSentMessagePoolSize(object self, ushort pool)
         {
-            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
+            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
             PInvokeCalls.HostTopologyInternal_CUSTOM_InitSentMessagePoolSize(__selfHandle, pool);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
         }
 
         public static void GlobalConfigInternal_CUSTOM_InitReactorMaximumReceivedMessages(object self, ushort size)
         {
-            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
+            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
             PInvokeCalls.GlobalConfigInternal_CUSTOM_InitReactorMaximumReceivedMessages(__selfHandle, size);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
         }
 
         public static void GlobalConfigInternal_CUSTOM_InitReactorMaximumSentMessages(object self, ushort size)
         {
-            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
+            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
             PInvokeCalls.GlobalConfigInternal_CUSTOM_InitReactorMaximumSentMessages(__selfHandle, size);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
         }
 
         public static void GlobalConfigInternal_CUSTOM_InitMaxPacketSize(object self, ushort size)
         {
-            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
+            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
             PInvokeCalls.GlobalConfigInternal_CUSTOM_InitMaxPacketSize(__selfHandle, size);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
         }
 
         public static bool GUI_CUSTOM_INTERNAL_CALL_DoButton(IntPtr position, object content, IntPtr style)
         {
-            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)content);
+            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(content);
             var __retVal = PInvokeCalls.GUI_CUSTOM_INTERNAL_CALL_DoButton(position, __contentHandle, style);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__contentHandle);
 
@@ -219,7 +219,7 @@ namespace UnityEngineProxy
 
         public static bool GUI_CUSTOM_INTERNAL_CALL_DoToggle(IntPtr position, int id, bool paramValue, object content, IntPtr style)
         {
-            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)content);
+            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(content);
             var __retVal = PInvokeCalls.GUI_CUSTOM_INTERNAL_CALL_DoToggle(position, id, paramValue, __contentHandle, style);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__contentHandle);
 
@@ -228,10 +228,10 @@ namespace UnityEngineProxy
 
         public static void GUI_CUSTOM_INTERNAL_CALL_DoModalWindow(int id, IntPtr clientRect, object func, object content, object style, object skin, IntPtr paramValue)
         {
-            var __funcHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)func);
-            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)content);
-            var __styleHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)style);
-            var __skinHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)skin);
+            var __funcHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(func);
+            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(content);
+            var __styleHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(style);
+            var __skinHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(skin);
             PInvokeCalls.GUI_CUSTOM_INTERNAL_CALL_DoModalWindow(id, clientRect, __funcHandle, __contentHandle, __styleHandle, __skinHandle, paramValue);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__funcHandle);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__contentHandle);
@@ -241,10 +241,10 @@ namespace UnityEngineProxy
 
         public static void GUI_CUSTOM_INTERNAL_CALL_DoWindow(int id, IntPtr clientRect, object func, object title, object style, object skin, bool forceRectOnLayout, IntPtr paramValue)
         {
-            var __funcHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)func);
-            var __titleHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)title);
-            var __styleHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)style);
-            var __skinHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)skin);
+            var __funcHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(func);
+            var __titleHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(title);
+            var __styleHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(style);
+            var __skinHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(skin);
             PInvokeCalls.GUI_CUSTOM_INTERNAL_CALL_DoWindow(id, clientRect, __funcHandle, __titleHandle, __styleHandle, __skinHandle, forceRectOnLayout, paramValue);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__funcHandle);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__titleHandle);
@@ -254,7 +254,7 @@ namespace UnityEngineProxy
 
         public static IntPtr GUIStyle_CUSTOM_GetStyleStatePtr(object self, int idx)
         {
-            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
+            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
             var __retVal = PInvokeCalls.GUIStyle_CUSTOM_GetStyleStatePtr(__selfHandle, idx);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
 
@@ -263,7 +263,7 @@ namespace UnityEngineProxy
 
         public static IntPtr GUIStyle_CUSTOM_GetRectOffsetPtr(object self, int idx)
         {
-            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
+            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
             var __retVal = PInvokeCalls.GUIStyle_CUSTOM_GetRectOffsetPtr(__selfHandle, idx);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
 
@@ -272,35 +272,35 @@ namespace UnityEngineProxy
 
         public static void GUIStyle_CUSTOM_INTERNAL_CALL_Internal_Draw2(IntPtr style, IntPtr position, object content, int controlID, bool on)
         {
-            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)content);
+            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(content);
             PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_Draw2(style, position, __contentHandle, controlID, on);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__contentHandle);
         }
 
         public static void GUIStyle_CUSTOM_INTERNAL_CALL_Internal_DrawPrefixLabel(IntPtr style, IntPtr position, object content, int controlID, bool on)
         {
-            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)content);
+            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(content);
             PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_DrawPrefixLabel(style, position, __contentHandle, controlID, on);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__contentHandle);
         }
 
         public static void GUIStyle_CUSTOM_INTERNAL_CALL_Internal_DrawCursor(IntPtr target, IntPtr position, object content, int pos, IntPtr cursorColor)
         {
-            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)content);
+            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(content);
             PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_DrawCursor(target, position, __contentHandle, pos, cursorColor);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__contentHandle);
         }
 
         public static void GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorPixelPosition(IntPtr target, IntPtr position, object content, int cursorStringIndex, IntPtr ret)
         {
-            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)content);
+            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(content);
             PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorPixelPosition(target, position, __contentHandle, cursorStringIndex, ret);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__contentHandle);
         }
 
         public static int GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorStringIndex(IntPtr target, IntPtr position, object content, IntPtr cursorPixelPosition)
         {
-            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)content);
+            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(content);
             var __retVal = PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorStringIndex(target, position, __contentHandle, cursorPixelPosition);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__contentHandle);
 
@@ -319,21 +319,21 @@ namespace UnityEngineProxy
 
         public static void GUIStyle_CUSTOM_INTERNAL_CALL_Internal_CalcSizeWithConstraints(IntPtr target, object content, IntPtr maxSize, IntPtr ret)
         {
-            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)content);
+            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(content);
             PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_CalcSizeWithConstraints(target, __contentHandle, maxSize, ret);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__contentHandle);
         }
 
         public static void GUIStyle_CUSTOM_Internal_CalcMinMaxWidth(IntPtr target, object content, IntPtr minWidth, IntPtr maxWidth)
         {
-            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)content);
+            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(content);
             PInvokeCalls.GUIStyle_CUSTOM_Internal_CalcMinMaxWidth(target, __contentHandle, minWidth, maxWidth);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__contentHandle);
         }
 
         public static float GUIStyle_CUSTOM_Internal_CalcHeight(IntPtr target, object content, float width)
         {
-            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)content);
+            var __contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(content);
             var __retVal = PInvokeCalls.GUIStyle_CUSTOM_Internal_CalcHeight(target, __contentHandle, width);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__contentHandle);
 
@@ -384,7 +384,7 @@ namespace UnityEngineProxy
 
         public static object JsonUtility_CUSTOM_ToJson(object obj, bool prettyPrint)
         {
-            var __objHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)obj);
+            var __objHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(obj);
             var __retVal = PInvokeCalls.JsonUtility_CUSTOM_ToJson(__objHandle, prettyPrint) ?? "";
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__objHandle);
 
@@ -395,7 +395,7 @@ namespace UnityEngineProxy
         {
             fixed(char* @sessionInfo_local = sessionInfo)
             {
-                var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
+                var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
                 var __retVal = PInvokeCalls.CloudService_CUSTOM_StartEventHandler(__selfHandle, (IntPtr)@sessionInfo_local, maxNumberOfEventInQueue, maxEventTimeoutInSec);
                 WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
 
@@ -405,7 +405,7 @@ namespace UnityEngineProxy
 
         public static bool CloudService_CUSTOM_PauseEventHandler(object self, bool flushEvents)
         {
-            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
+            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
             var __retVal = PInvokeCalls.CloudService_CUSTOM_PauseEventHandler(__selfHandle, flushEvents);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
 
@@ -414,7 +414,7 @@ namespace UnityEngineProxy
 
         public static bool Application_CUSTOM_InternalTryInvokeOnAppThread(object item, bool waitUntilDone)
         {
-            var __itemHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)item);
+            var __itemHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(item);
             var __retVal = PInvokeCalls.Application_CUSTOM_InternalTryInvokeOnAppThread(__itemHandle, waitUntilDone);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__itemHandle);
 
@@ -423,7 +423,7 @@ namespace UnityEngineProxy
 
         public static bool Application_CUSTOM_InternalTryInvokeOnUIThread(object item, bool waitUntilDone)
         {
-            var __itemHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)item);
+            var __itemHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(item);
             var __retVal = PInvokeCalls.Application_CUSTOM_InternalTryInvokeOnUIThread(__itemHandle, waitUntilDone);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__itemHandle);
 
@@ -432,9 +432,9 @@ namespace UnityEngineProxy
 
         public static bool CloudService_CUSTOM_InternalStartEventDispatcher(object self, object serviceConfig, object headers)
         {
-            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
-            var __serviceConfigHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)serviceConfig);
-            var __retVal = PInvokeCalls.CloudService_CUSTOM_InternalStartEventDispatcher(__selfHandle, __serviceConfigHandle, WinRTBridge.GCHandledObjects.ArrayToGCHandle((object)headers));
+            var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            var __serviceConfigHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(serviceConfig);
+            var __retVal = PInvokeCalls.CloudService_CUSTOM_InternalStartEventDispatcher(__selfHandle, __serviceConfigHandle, WinRTBridge.GCHandledObjects.ArrayToGCHandle(headers));
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(__serviceConfigHandle);
 
@@ -445,7 +445,7 @@ namespace UnityEngineProxy
         {
             fixed(char* @eventData_local = eventData)
             {
-                var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
+                var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
                 var __retVal = PInvokeCalls.CloudService_CUSTOM_QueueEvent(__selfHandle, (IntPtr)@eventData_local, flags);
                 WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
 
@@ -461,9 +461,9 @@ namespace UnityEngineProxy
                 {
                     fixed(char* @methodName_local = methodName)
                     {
-                        var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
-                        var __dHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)d);
-                        var __retVal = PInvokeCalls.CloudService_CUSTOM_InternalSaveFileFromServer(__selfHandle, (IntPtr)@fileName_local, (IntPtr)@url_local, WinRTBridge.GCHandledObjects.ArrayToGCHandle((object)headers), __dHandle, (IntPtr)@methodName_local);
+                        var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+                        var __dHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(d);
+                        var __retVal = PInvokeCalls.CloudService_CUSTOM_InternalSaveFileFromServer(__selfHandle, (IntPtr)@fileName_local, (IntPtr)@url_local, WinRTBridge.GCHandledObjects.ArrayToGCHandle(headers), __dHandle, (IntPtr)@methodName_local);
                         WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
                         WinRTBridge.GCHandledObjects.FreeGCHandledObject(__dHandle);
 
@@ -479,7 +479,7 @@ namespace UnityEngineProxy
             {
                 fixed(char* @data_local = data)
                 {
-                    var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
+                    var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
                     var __retVal = PInvokeCalls.CloudService_CUSTOM_SaveFile(__selfHandle, (IntPtr)@fileName_local, (IntPtr)@data_local);
                     WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
 
@@ -492,7 +492,7 @@ namespace UnityEngineProxy
         {
             fixed(char* @fileName_local = fileName)
             {
-                var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)self);
+                var __selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
                 var __retVal = PInvokeCalls.CloudService_CUSTOM_RestoreFile(__selfHandle, (IntPtr)@fileName_local) ?? "";
                 WinRTBridge.GCHandledObjects.FreeGCHandledObject(__selfHandle);
 
@@ -552,7 +552,7 @@ namespace UnityEngineProxy
 
         public static bool NetworkTransport_CUSTOM_StartSendMulticast(int hostId, int channelId, object buffer, int size, IntPtr error)
         {
-            var __retVal = PInvokeCalls.NetworkTransport_CUSTOM_StartSendMulticast(hostId, channelId, WinRTBridge.GCHandledObjects.ArrayToGCHandle((object)buffer), size, error);
+            var __retVal = PInvokeCalls.NetworkTransport_CUSTOM_StartSendMulticast(hostId, channelId, WinRTBridge.GCHandledObjects.ArrayToGCHandle(buffer), size, error);
 
             return __retVal;
         }
@@ -582,7 +582,7 @@ namespace UnityEngineProxy
         {
             fixed(char* @ip_local = ip)
             {
-                var __topologyIntHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)topologyInt);
+                var __topologyIntHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(topologyInt);
                 var __retVal = PInvokeCalls.NetworkTransport_CUSTOM_AddWsHostWrapper(__topologyIntHandle, (IntPtr)@ip_local, port);
                 WinRTBridge.GCHandledObjects.FreeGCHandledObject(__topologyIntHandle);
 
