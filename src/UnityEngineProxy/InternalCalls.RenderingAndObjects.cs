@@ -7,50 +7,50 @@ namespace UnityEngineProxy
 	{
 		public static void Playable_CUSTOM_ClearInputs(object self)
 		{
-			long auto_self_ptr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.Playable_CUSTOM_ClearInputs(auto_self_ptr);
+			long self_handle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.Playable_CUSTOM_ClearInputs(self_handle);
 
-			GCHandledObjects.FreeGCHandledObject(auto_self_ptr);
+			GCHandledObjects.FreeGCHandledObject(self_handle);
 		}
 
 		public static void AnimationMixerPlayable_CUSTOM_InstantiateEnginePlayable(object self)
 		{
-			long auto_self_ptr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.AnimationMixerPlayable_CUSTOM_InstantiateEnginePlayable(auto_self_ptr);
+			long self_handle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.AnimationMixerPlayable_CUSTOM_InstantiateEnginePlayable(self_handle);
 
-			GCHandledObjects.FreeGCHandledObject(auto_self_ptr);
+			GCHandledObjects.FreeGCHandledObject(self_handle);
 		}
 
 		public static void AnimationPlayable_CUSTOM_InstantiateEnginePlayable(object self)
 		{
-			long auto_self_ptr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.AnimationPlayable_CUSTOM_InstantiateEnginePlayable(auto_self_ptr);
+			long self_handle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.AnimationPlayable_CUSTOM_InstantiateEnginePlayable(self_handle);
 
-			GCHandledObjects.FreeGCHandledObject(auto_self_ptr);
+			GCHandledObjects.FreeGCHandledObject(self_handle);
 		}
 
 		public static void CommandBuffer_CUSTOM_InitBuffer(object buf)
 		{
-			long auto_buf_ptr = GCHandledObjects.ObjectToGCHandle(buf);
-			PInvokeCalls.CommandBuffer_CUSTOM_InitBuffer(auto_buf_ptr);
+			long buf_handle = GCHandledObjects.ObjectToGCHandle(buf);
+			PInvokeCalls.CommandBuffer_CUSTOM_InitBuffer(buf_handle);
 
-			GCHandledObjects.FreeGCHandledObject(auto_buf_ptr);
+			GCHandledObjects.FreeGCHandledObject(buf_handle);
 		}
 
 		public static void CommandBuffer_CUSTOM_ReleaseBuffer(object self)
 		{
-			long auto_self_ptr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.CommandBuffer_CUSTOM_ReleaseBuffer(auto_self_ptr);
+			long self_handle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.CommandBuffer_CUSTOM_ReleaseBuffer(self_handle);
 
-			GCHandledObjects.FreeGCHandledObject(auto_self_ptr);
+			GCHandledObjects.FreeGCHandledObject(self_handle);
 		}
 
 		public static void CommandBuffer_CUSTOM_Clear(object self)
 		{
-			long auto_self_ptr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.CommandBuffer_CUSTOM_Clear(auto_self_ptr);
+			long self_handle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.CommandBuffer_CUSTOM_Clear(self_handle);
 
-			GCHandledObjects.FreeGCHandledObject(auto_self_ptr);
+			GCHandledObjects.FreeGCHandledObject(self_handle);
 		}
 
 		public static unsafe object AssetBundle_CUSTOM_LoadFromFileAsync(string path, uint crc, ulong offset)
