@@ -25,46 +25,46 @@ namespace UnityEngineProxy {
             return retVal;
         }
         public static bool NavMesh_CUSTOM_INTERNAL_CALL_CalculatePathInternal(IntPtr sourcePosition, IntPtr targetPosition, int areaMask, object path) {
-            System.Int64 pathEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(path);
-            bool retVal = PInvokeCalls.NavMesh_CUSTOM_INTERNAL_CALL_CalculatePathInternal(sourcePosition, targetPosition, areaMask, pathEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(pathEcma_arg0_gchandle);
+            System.Int64 pathHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(path);
+            bool retVal = PInvokeCalls.NavMesh_CUSTOM_INTERNAL_CALL_CalculatePathInternal(sourcePosition, targetPosition, areaMask, pathHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(pathHandle);
             return retVal;
         }
         public static void ShaderVariantCollection_ShaderVariant_CUSTOM_Internal_CheckVariant(object shader, int passType, object keywords) {
             PInvokeCalls.ShaderVariantCollection_ShaderVariant_CUSTOM_Internal_CheckVariant((shader) != null ? ((UnityEngine.Object)shader).m_CachedPtr : IntPtr.Zero, passType, WinRTBridge.GCHandledObjects.ArrayToGCHandle(keywords));
         }
         public static void Camera_CUSTOM_AddCommandBuffer(object self, int evt, object buffer) {
-            System.Int64 bufferEcma_arg1_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(buffer);
-            PInvokeCalls.Camera_CUSTOM_AddCommandBuffer((self) != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, evt, bufferEcma_arg1_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(bufferEcma_arg1_gchandle);
+            System.Int64 bufferHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(buffer);
+            PInvokeCalls.Camera_CUSTOM_AddCommandBuffer((self) != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, evt, bufferHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(bufferHandle);
         }
         public static void Camera_CUSTOM_RemoveCommandBuffer(object self, int evt, object buffer) {
-            System.Int64 bufferEcma_arg1_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(buffer);
-            PInvokeCalls.Camera_CUSTOM_RemoveCommandBuffer((self) != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, evt, bufferEcma_arg1_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(bufferEcma_arg1_gchandle);
+            System.Int64 bufferHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(buffer);
+            PInvokeCalls.Camera_CUSTOM_RemoveCommandBuffer((self) != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, evt, bufferHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(bufferHandle);
         }
         public static void Component_CUSTOM_GetComponentsForListInternal(object self, System.Type searchType, object resultList) {
-            System.Int64 resultListEcma_arg1_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(resultList);
-            PInvokeCalls.Component_CUSTOM_GetComponentsForListInternal((self) != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, WinRTBridge.TypeInformation.GetTypeIdFromType(searchType), resultListEcma_arg1_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(resultListEcma_arg1_gchandle);
+            System.Int64 resultListHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(resultList);
+            PInvokeCalls.Component_CUSTOM_GetComponentsForListInternal((self) != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, WinRTBridge.TypeInformation.GetTypeIdFromType(searchType), resultListHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(resultListHandle);
         }
         public static void Light_CUSTOM_AddCommandBuffer(object self, int evt, object buffer) {
-            System.Int64 bufferEcma_arg1_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(buffer);
-            PInvokeCalls.Light_CUSTOM_AddCommandBuffer((self) != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, evt, bufferEcma_arg1_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(bufferEcma_arg1_gchandle);
+            System.Int64 bufferHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(buffer);
+            PInvokeCalls.Light_CUSTOM_AddCommandBuffer((self) != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, evt, bufferHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(bufferHandle);
         }
         public static void Light_CUSTOM_RemoveCommandBuffer(object self, int evt, object buffer) {
-            System.Int64 bufferEcma_arg1_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(buffer);
-            PInvokeCalls.Light_CUSTOM_RemoveCommandBuffer((self) != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, evt, bufferEcma_arg1_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(bufferEcma_arg1_gchandle);
+            System.Int64 bufferHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(buffer);
+            PInvokeCalls.Light_CUSTOM_RemoveCommandBuffer((self) != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, evt, bufferHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(bufferHandle);
         }
         public static void PolygonCollider2D_CUSTOM_SetPath(object self, int index, object points) {
             PInvokeCalls.PolygonCollider2D_CUSTOM_SetPath((self) != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, index, WinRTBridge.GCHandledObjects.ArrayToGCHandle(points));
         }
         public static void AudioSource_CUSTOM_SetCustomCurve(object self, int type, object curve) {
-            System.Int64 curveEcma_arg1_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(curve);
-            PInvokeCalls.AudioSource_CUSTOM_SetCustomCurve((self) != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, type, curveEcma_arg1_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(curveEcma_arg1_gchandle);
+            System.Int64 curveHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(curve);
+            PInvokeCalls.AudioSource_CUSTOM_SetCustomCurve((self) != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, type, curveHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(curveHandle);
         }
         public static object Sprite_CUSTOM_INTERNAL_CALL_Create(object texture, IntPtr rect, IntPtr pivot, float pixelsPerUnit, uint extrude, int meshType, IntPtr border) {
             object retVal = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.Sprite_CUSTOM_INTERNAL_CALL_Create((texture) != null ? ((UnityEngine.Object)texture).m_CachedPtr : IntPtr.Zero, rect, pivot, pixelsPerUnit, extrude, meshType, border));
@@ -79,21 +79,21 @@ namespace UnityEngineProxy {
         }
         public static unsafe void WWW_CUSTOM_InitWWW(object self, System.String url, object postData, object iHeaders) {
             fixed (char* urlPtr = url) {
-                System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-                PInvokeCalls.WWW_CUSTOM_InitWWW(selfEcma_arg0_gchandle, new IntPtr(urlPtr), WinRTBridge.GCHandledObjects.ArrayToGCHandle(postData), WinRTBridge.GCHandledObjects.ArrayToGCHandle(iHeaders));
-                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+                System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+                PInvokeCalls.WWW_CUSTOM_InitWWW(selfHandle, new IntPtr(urlPtr), WinRTBridge.GCHandledObjects.ArrayToGCHandle(postData), WinRTBridge.GCHandledObjects.ArrayToGCHandle(iHeaders));
+                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             }
         }
         public static IntPtr WWW_CUSTOM_GetError(object self) {
-            System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            IntPtr retVal = PInvokeCalls.WWW_CUSTOM_GetError(selfEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+            System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            IntPtr retVal = PInvokeCalls.WWW_CUSTOM_GetError(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return retVal;
         }
         public static IntPtr AndroidJNIHelper_CUSTOM_CreateJavaProxy(object proxy) {
-            System.Int64 proxyEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(proxy);
-            IntPtr retVal = PInvokeCalls.AndroidJNIHelper_CUSTOM_CreateJavaProxy(proxyEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(proxyEcma_arg0_gchandle);
+            System.Int64 proxyHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(proxy);
+            IntPtr retVal = PInvokeCalls.AndroidJNIHelper_CUSTOM_CreateJavaProxy(proxyHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(proxyHandle);
             return retVal;
         }
         public static IntPtr AndroidJNI_CUSTOM_ToBooleanArray(object array) {
@@ -129,136 +129,136 @@ namespace UnityEngineProxy {
             return retVal;
         }
         public static IntPtr WheelHit_CUSTOM_GetColliderHandle(object collider) {
-            System.Int64 colliderEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(collider);
-            IntPtr retVal = PInvokeCalls.WheelHit_CUSTOM_GetColliderHandle(colliderEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(colliderEcma_arg0_gchandle);
+            System.Int64 colliderHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(collider);
+            IntPtr retVal = PInvokeCalls.WheelHit_CUSTOM_GetColliderHandle(colliderHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(colliderHandle);
             return retVal;
         }
         public static object WWW_CUSTOM_GetTexture(object self, bool markNonReadable) {
-            System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            object retVal = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.WWW_CUSTOM_GetTexture(selfEcma_arg0_gchandle, markNonReadable));
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+            System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            object retVal = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.WWW_CUSTOM_GetTexture(selfHandle, markNonReadable));
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return retVal;
         }
         public static object WWW_CUSTOM_GetAudioClipInternal(object self, bool threeD, bool stream, bool compressed, int audioType) {
-            System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            object retVal = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.WWW_CUSTOM_GetAudioClipInternal(selfEcma_arg0_gchandle, threeD, stream, compressed, audioType));
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+            System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            object retVal = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.WWW_CUSTOM_GetAudioClipInternal(selfHandle, threeD, stream, compressed, audioType));
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return retVal;
         }
         public static float WWW_Get_Custom_PropProgress(object self) {
-            System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            float retVal = PInvokeCalls.WWW_Get_Custom_PropProgress(selfEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+            System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            float retVal = PInvokeCalls.WWW_Get_Custom_PropProgress(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return retVal;
         }
         public static float WWW_Get_Custom_PropUploadProgress(object self) {
-            System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            float retVal = PInvokeCalls.WWW_Get_Custom_PropUploadProgress(selfEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+            System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            float retVal = PInvokeCalls.WWW_Get_Custom_PropUploadProgress(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return retVal;
         }
         public static float AsyncOperation_Get_Custom_PropProgress(object self) {
-            System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            float retVal = PInvokeCalls.AsyncOperation_Get_Custom_PropProgress(selfEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+            System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            float retVal = PInvokeCalls.AsyncOperation_Get_Custom_PropProgress(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return retVal;
         }
         public static float Compass_Get_Custom_PropMagneticHeading(object self) {
-            System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            float retVal = PInvokeCalls.Compass_Get_Custom_PropMagneticHeading(selfEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+            System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            float retVal = PInvokeCalls.Compass_Get_Custom_PropMagneticHeading(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return retVal;
         }
         public static float Compass_Get_Custom_PropTrueHeading(object self) {
-            System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            float retVal = PInvokeCalls.Compass_Get_Custom_PropTrueHeading(selfEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+            System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            float retVal = PInvokeCalls.Compass_Get_Custom_PropTrueHeading(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return retVal;
         }
         public static float Compass_Get_Custom_PropHeadingAccuracy(object self) {
-            System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            float retVal = PInvokeCalls.Compass_Get_Custom_PropHeadingAccuracy(selfEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+            System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            float retVal = PInvokeCalls.Compass_Get_Custom_PropHeadingAccuracy(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return retVal;
         }
         public static float Collider_Get_Custom_PropContactOffset(object self) {
-            System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            float retVal = PInvokeCalls.Collider_Get_Custom_PropContactOffset(selfEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+            System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            float retVal = PInvokeCalls.Collider_Get_Custom_PropContactOffset(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return retVal;
         }
         public static float Collider2D_Get_Custom_PropDensity(object self) {
-            System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            float retVal = PInvokeCalls.Collider2D_Get_Custom_PropDensity(selfEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+            System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            float retVal = PInvokeCalls.Collider2D_Get_Custom_PropDensity(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return retVal;
         }
         public static float AnimationState_Get_Custom_PropWeight(object self) {
-            System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            float retVal = PInvokeCalls.AnimationState_Get_Custom_PropWeight(selfEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+            System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            float retVal = PInvokeCalls.AnimationState_Get_Custom_PropWeight(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return retVal;
         }
         public static float AnimationState_Get_Custom_PropTime(object self) {
-            System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            float retVal = PInvokeCalls.AnimationState_Get_Custom_PropTime(selfEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+            System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            float retVal = PInvokeCalls.AnimationState_Get_Custom_PropTime(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return retVal;
         }
         public static float AnimationState_Get_Custom_PropNormalizedTime(object self) {
-            System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            float retVal = PInvokeCalls.AnimationState_Get_Custom_PropNormalizedTime(selfEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+            System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            float retVal = PInvokeCalls.AnimationState_Get_Custom_PropNormalizedTime(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return retVal;
         }
         public static float AnimationState_Get_Custom_PropSpeed(object self) {
-            System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            float retVal = PInvokeCalls.AnimationState_Get_Custom_PropSpeed(selfEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+            System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            float retVal = PInvokeCalls.AnimationState_Get_Custom_PropSpeed(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return retVal;
         }
         public static float AnimationState_Get_Custom_PropNormalizedSpeed(object self) {
-            System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            float retVal = PInvokeCalls.AnimationState_Get_Custom_PropNormalizedSpeed(selfEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+            System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            float retVal = PInvokeCalls.AnimationState_Get_Custom_PropNormalizedSpeed(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return retVal;
         }
         public static float AnimationState_Get_Custom_PropLength(object self) {
-            System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            float retVal = PInvokeCalls.AnimationState_Get_Custom_PropLength(selfEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+            System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            float retVal = PInvokeCalls.AnimationState_Get_Custom_PropLength(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return retVal;
         }
         public static float Event_Get_Custom_PropPressure(object self) {
-            System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            float retVal = PInvokeCalls.Event_Get_Custom_PropPressure(selfEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+            System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            float retVal = PInvokeCalls.Event_Get_Custom_PropPressure(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return retVal;
         }
         public static float GUIStyle_Get_Custom_PropFixedWidth(object self) {
-            System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            float retVal = PInvokeCalls.GUIStyle_Get_Custom_PropFixedWidth(selfEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+            System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            float retVal = PInvokeCalls.GUIStyle_Get_Custom_PropFixedWidth(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return retVal;
         }
         public static float GUIStyle_Get_Custom_PropFixedHeight(object self) {
-            System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            float retVal = PInvokeCalls.GUIStyle_Get_Custom_PropFixedHeight(selfEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+            System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            float retVal = PInvokeCalls.GUIStyle_Get_Custom_PropFixedHeight(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return retVal;
         }
         public static float AnimationClipPlayable_Get_Custom_PropSpeed(object self) {
-            System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            float retVal = PInvokeCalls.AnimationClipPlayable_Get_Custom_PropSpeed(selfEcma_arg0_gchandle);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+            System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            float retVal = PInvokeCalls.AnimationClipPlayable_Get_Custom_PropSpeed(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return retVal;
         }
         public static unsafe void WWW_CUSTOM_INTERNAL_CALL_WWW(object self, System.String url, IntPtr hash, uint crc) {
             fixed (char* url_Null_Terminated = url) {
-                System.Int64 selfEcma_arg0_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-                PInvokeCalls.WWW_CUSTOM_INTERNAL_CALL_WWW(selfEcma_arg0_gchandle, new IntPtr(url_Null_Terminated), hash, crc);
-                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfEcma_arg0_gchandle);
+                System.Int64 selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+                PInvokeCalls.WWW_CUSTOM_INTERNAL_CALL_WWW(selfHandle, new IntPtr(url_Null_Terminated), hash, crc);
+                WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             }
         }
         public static IntPtr UnityEventQueueSystem_CUSTOM_GetGlobalEventQueue() {
@@ -304,19 +304,19 @@ namespace UnityEngineProxy {
             PInvokeCalls.Camera_CUSTOM_SetTargetBuffersMRTImpl((self) != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, WinRTBridge.GCHandledObjects.ArrayToGCHandle(color), depth);
         }
         public static void BillboardAsset_CUSTOM_MakeMaterialProperties(object self, object properties, object camera) {
-            System.Int64 propertiesEcma_arg1_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(properties);
-            PInvokeCalls.BillboardAsset_CUSTOM_MakeMaterialProperties((self) != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, propertiesEcma_arg1_gchandle, (camera) != null ? ((UnityEngine.Object)camera).m_CachedPtr : IntPtr.Zero);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(propertiesEcma_arg1_gchandle);
+            System.Int64 propertiesHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(properties);
+            PInvokeCalls.BillboardAsset_CUSTOM_MakeMaterialProperties((self) != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, propertiesHandle, (camera) != null ? ((UnityEngine.Object)camera).m_CachedPtr : IntPtr.Zero);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(propertiesHandle);
         }
         public static void GUI_CUSTOM_INTERNAL_CALL_DoLabel(IntPtr position, object content, IntPtr style) {
-            System.Int64 contentEcma_arg1_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(content);
-            PInvokeCalls.GUI_CUSTOM_INTERNAL_CALL_DoLabel(position, contentEcma_arg1_gchandle, style);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(contentEcma_arg1_gchandle);
+            System.Int64 contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(content);
+            PInvokeCalls.GUI_CUSTOM_INTERNAL_CALL_DoLabel(position, contentHandle, style);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(contentHandle);
         }
         public static void GUIStyle_CUSTOM_Internal_CalcSize(IntPtr target, object content, IntPtr ret) {
-            System.Int64 contentEcma_arg1_gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(content);
-            PInvokeCalls.GUIStyle_CUSTOM_Internal_CalcSize(target, contentEcma_arg1_gchandle, ret);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(contentEcma_arg1_gchandle);
+            System.Int64 contentHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(content);
+            PInvokeCalls.GUIStyle_CUSTOM_Internal_CalcSize(target, contentHandle, ret);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(contentHandle);
         }
         public static bool Camera_CUSTOM_Internal_RenderToCubemapRT(object self, object cubemap, int faceMask) {
             bool retVal = PInvokeCalls.Camera_CUSTOM_Internal_RenderToCubemapRT((self) != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, (cubemap) != null ? ((UnityEngine.Object)cubemap).m_CachedPtr : IntPtr.Zero, faceMask);
