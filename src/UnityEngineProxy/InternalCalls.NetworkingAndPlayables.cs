@@ -7,10 +7,10 @@ namespace UnityEngineProxy
     {
         public static unsafe int NetworkTransport_CUSTOM_AddHostWrapper(object topologyInt, string ip, int port, int minTimeout, int maxTimeout)
         {
-            fixed (char* ip1 = ip)
+            fixed (char* ipPtr = ip)
             {
                 var _topologyIntGcHandle = GCHandledObjects.ObjectToGCHandle(topologyInt);
-                var result = PInvokeCalls.NetworkTransport_CUSTOM_AddHostWrapper(_topologyIntGcHandle, (IntPtr)ip1, port, minTimeout, maxTimeout);
+                var result = PInvokeCalls.NetworkTransport_CUSTOM_AddHostWrapper(_topologyIntGcHandle, (IntPtr)ipPtr, port, minTimeout, maxTimeout);
                 GCHandledObjects.FreeGCHandledObject(_topologyIntGcHandle);
                 return result;
             }
@@ -24,9 +24,9 @@ namespace UnityEngineProxy
         }
         public static unsafe int NetworkTransport_CUSTOM_Connect(int hostId, string address, int port, int exeptionConnectionId, IntPtr error)
         {
-            fixed (char* address1 = address)
+            fixed (char* addressPtr = address)
             {
-                var result = PInvokeCalls.NetworkTransport_CUSTOM_Connect(hostId, (IntPtr)address1, port, exeptionConnectionId, error);
+                var result = PInvokeCalls.NetworkTransport_CUSTOM_Connect(hostId, (IntPtr)addressPtr, port, exeptionConnectionId, error);
                 return result;
             }
         }
@@ -37,10 +37,10 @@ namespace UnityEngineProxy
         }
         public static unsafe int NetworkTransport_CUSTOM_ConnectWithSimulator(int hostId, string address, int port, int exeptionConnectionId, IntPtr error, object conf)
         {
-            fixed (char* address1 = address)
+            fixed (char* addressPtr = address)
             {
                 var _confGcHandle = GCHandledObjects.ObjectToGCHandle(conf);
-                var result = PInvokeCalls.NetworkTransport_CUSTOM_ConnectWithSimulator(hostId, (IntPtr)address1, port, exeptionConnectionId, error, _confGcHandle);
+                var result = PInvokeCalls.NetworkTransport_CUSTOM_ConnectWithSimulator(hostId, (IntPtr)addressPtr, port, exeptionConnectionId, error, _confGcHandle);
                 GCHandledObjects.FreeGCHandledObject(_confGcHandle);
                 return result;
             }
@@ -184,17 +184,17 @@ namespace UnityEngineProxy
         }
         public static unsafe bool AudioMixer_CUSTOM_SetFloat(object self, string name, float paramValue)
         {
-            fixed (char* name1 = name)
+            fixed (char* namePtr = name)
             {
-                var result = PInvokeCalls.AudioMixer_CUSTOM_SetFloat(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, (IntPtr)name1, paramValue);
+                var result = PInvokeCalls.AudioMixer_CUSTOM_SetFloat(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, (IntPtr)namePtr, paramValue);
                 return result;
             }
         }
         public static unsafe object SceneManager_CUSTOM_LoadSceneAsyncNameIndexInternal(string sceneName, int sceneBuildIndex, bool isAdditive, bool mustCompleteNextFrame)
         {
-            fixed (char* sceneName1 = sceneName)
+            fixed (char* sceneNamePtr = sceneName)
             {
-                var result = GCHandledObjects.GCHandleToObject(PInvokeCalls.SceneManager_CUSTOM_LoadSceneAsyncNameIndexInternal((IntPtr)sceneName1, sceneBuildIndex, isAdditive, mustCompleteNextFrame));
+                var result = GCHandledObjects.GCHandleToObject(PInvokeCalls.SceneManager_CUSTOM_LoadSceneAsyncNameIndexInternal((IntPtr)sceneNamePtr, sceneBuildIndex, isAdditive, mustCompleteNextFrame));
                 return result;
             }
         }
@@ -297,19 +297,19 @@ namespace UnityEngineProxy
         }
         public static unsafe void AnimatorControllerPlayable_CUSTOM_SetFloatString(object self, string name, float paramValue)
         {
-            fixed (char* name1 = name)
+            fixed (char* namePtr = name)
             {
                 var _selfGcHandle = GCHandledObjects.ObjectToGCHandle(self);
-                PInvokeCalls.AnimatorControllerPlayable_CUSTOM_SetFloatString(_selfGcHandle, (IntPtr)name1, paramValue);
+                PInvokeCalls.AnimatorControllerPlayable_CUSTOM_SetFloatString(_selfGcHandle, (IntPtr)namePtr, paramValue);
                 GCHandledObjects.FreeGCHandledObject(_selfGcHandle);
             }
         }
         public static unsafe float AnimatorControllerPlayable_CUSTOM_GetFloatString(object self, string name)
         {
-            fixed (char* name1 = name)
+            fixed (char* namePtr = name)
             {
                 var _selfGcHandle = GCHandledObjects.ObjectToGCHandle(self);
-                var result = PInvokeCalls.AnimatorControllerPlayable_CUSTOM_GetFloatString(_selfGcHandle, (IntPtr)name1);
+                var result = PInvokeCalls.AnimatorControllerPlayable_CUSTOM_GetFloatString(_selfGcHandle, (IntPtr)namePtr);
                 GCHandledObjects.FreeGCHandledObject(_selfGcHandle);
                 return result;
             }
@@ -322,10 +322,10 @@ namespace UnityEngineProxy
         }
         public static unsafe void AnimatorControllerPlayable_CUSTOM_SetIntegerString(object self, string name, int paramValue)
         {
-            fixed (char* name1 = name)
+            fixed (char* namePtr = name)
             {
                 var _selfGcHandle = GCHandledObjects.ObjectToGCHandle(self);
-                PInvokeCalls.AnimatorControllerPlayable_CUSTOM_SetIntegerString(_selfGcHandle, (IntPtr)name1, paramValue);
+                PInvokeCalls.AnimatorControllerPlayable_CUSTOM_SetIntegerString(_selfGcHandle, (IntPtr)namePtr, paramValue);
                 GCHandledObjects.FreeGCHandledObject(_selfGcHandle);
             }
         }
@@ -367,9 +367,9 @@ namespace UnityEngineProxy
         }
         public static unsafe void Launcher_CUSTOM_LaunchFile(int folder, string relativeFilePath, bool showWarning)
         {
-            fixed (char* relativeFilePath1 = relativeFilePath)
+            fixed (char* relativeFilePathPtr = relativeFilePath)
             {
-                PInvokeCalls.Launcher_CUSTOM_LaunchFile(folder, (IntPtr)relativeFilePath1, showWarning);
+                PInvokeCalls.Launcher_CUSTOM_LaunchFile(folder, (IntPtr)relativeFilePathPtr, showWarning);
             }
         }
         public static void CommandBuffer_CUSTOM_INTERNAL_CALL_DrawMesh(object self, object mesh, IntPtr matrix, object material, int submeshIndex, int shaderPass, object properties)

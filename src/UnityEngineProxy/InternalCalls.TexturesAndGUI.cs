@@ -197,11 +197,11 @@ namespace UnityEngineProxy
 		{
 			unsafe
 			{
-				fixed (char* uarg0 = zoneId)
-				fixed (char* uarg1 = rewardItemKey)
-				fixed (char* uarg2 = options)
+				fixed (char* zoneIdPtr = zoneId)
+				fixed (char* rewardItemKeyPtr = rewardItemKey)
+				fixed (char* optionsPtr = options)
 				{
-					var returnValue = PInvokeCalls.UnityAdsInternal_CUSTOM_Show((IntPtr)uarg0, (IntPtr)uarg1, (IntPtr)uarg2);
+					var returnValue = PInvokeCalls.UnityAdsInternal_CUSTOM_Show((IntPtr)zoneIdPtr, (IntPtr)rewardItemKeyPtr, (IntPtr)optionsPtr);
 					return returnValue;
 				}
 			}
@@ -211,9 +211,9 @@ namespace UnityEngineProxy
 		{
 			unsafe
 			{
-				fixed (char* uarg0 = name)
+				fixed (char* namePtr = name)
 				{
-					var returnValue = PInvokeCalls.AudioMixer_CUSTOM_GetFloat((self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), (IntPtr)uarg0, paramValue);
+					var returnValue = PInvokeCalls.AudioMixer_CUSTOM_GetFloat((self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), (IntPtr)namePtr, paramValue);
 					return returnValue;
 				}
 			}
@@ -244,9 +244,9 @@ namespace UnityEngineProxy
 		{
 			unsafe
 			{
-				fixed (char* uarg0 = name)
+				fixed (char* namePtr = name)
 				{
-					var returnValue = PInvokeCalls.AndroidJNI_CUSTOM_FindClass((IntPtr)uarg0);
+					var returnValue = PInvokeCalls.AndroidJNI_CUSTOM_FindClass((IntPtr)namePtr);
 					return returnValue;
 				}
 			}
@@ -304,9 +304,9 @@ namespace UnityEngineProxy
 		{
 			unsafe
 			{
-				fixed (char* uarg0 = bytes)
+				fixed (char* bytesPtr = bytes)
 				{
-					var returnValue = PInvokeCalls.AndroidJNI_CUSTOM_NewStringUTF((IntPtr)uarg0);
+					var returnValue = PInvokeCalls.AndroidJNI_CUSTOM_NewStringUTF((IntPtr)bytesPtr);
 					return returnValue;
 				}
 			}
